@@ -1,0 +1,10 @@
+namespace AssemblyCSharp
+{
+	public enum InfoScreenModes
+	{
+		Main,
+		PlayersList,
+		OutdoorGameIntro,
+		OutdoorGameReports
+	}
+}

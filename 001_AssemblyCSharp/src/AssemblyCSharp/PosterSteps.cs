@@ -1,0 +1,11 @@
+namespace AssemblyCSharp
+{
+	public enum PosterSteps
+	{
+		PolandMap,
+		OpolskieMap,
+		AnnaLand,
+		DinoLand,
+
+	}
+}

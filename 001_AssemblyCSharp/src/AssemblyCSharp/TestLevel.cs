@@ -1,0 +1,8 @@
+namespace AssemblyCSharp
+{
+	public enum TestLevel
+	{
+		Start,
+		AfterFirst
+	}
+}
