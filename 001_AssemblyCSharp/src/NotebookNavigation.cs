@@ -22,7 +22,7 @@ public class NotebookNavigation : NavigationBase
 		// the name row one step (margin plus default height) above it and the button one step
 		// below.
 		var y = (int)(screenCenterY * 0.6);
-		var dy = margin + NavigationBase.defaultHeight;
+		var dy = margin + defaultHeight;
 		
 		string labelButton;
 		
