@@ -166,12 +166,19 @@ namespace UnityStandIn
 			var sb = new StringBuilder();
 			foreach (GameObject o in Objects)
 			{
-				sb.AppendFormat("{0}{1}{2}:", o.name, o.activeInHierarchy ? "" : " (inactive)", o.kept ? " (kept)" : "");
+				Transform t = o.transform;
+				sb.AppendFormat("{0}{1}{2}{3}:", t.parent ? "  " : "", o.name, o.activeInHierarchy ? "" : " (inactive)", o.kept ? " (kept)" : "");
 				foreach (Component c in o.components.Where(c => c && !(c is Transform)))
 				{
 					PropertyInfo enabled = c.GetType().GetProperty("enabled");
 					sb.Append(" " + c.GetType().Name + (enabled != null && !(bool)enabled.GetValue(c, null) ? " (off)" : ""));
+					if (c is Renderer && ((Renderer)c).material.renderQueue != 2000)
+						sb.Append(" (queue " + ((Renderer)c).material.renderQueue + ")");
 				}
+				if (t.position.magnitude > 0)
+					sb.Append(" at " + t.position);
+				if (!t.rotation.Equals(Quaternion.identity))
+					sb.Append(" facing " + t.rotation);
 				sb.AppendLine();
 			}
 			return sb.ToString().TrimEnd();
