@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using AssemblyCSharp;
 using UnityEngine;
@@ -13,6 +14,9 @@ public static class Scenes
 	public const string MailSalt = "geoskarby-salt";
 
 	static readonly Vector3 Home = new Vector3(843.5f, 13.5f, 817.5f);
+
+	/// <summary>Each place's scene name with its book and treasure objects' names.</summary>
+	public static readonly Dictionary<string, string[][]> Places = new Dictionary<string, string[][]>();
 
 	public static void Register()
 	{
@@ -98,6 +102,7 @@ public static class Scenes
 	/// </summary>
 	static void Place(string scene, string prefix, string hazard, string books, string treasures)
 	{
+		Places[scene] = new[] { books.Split(' ').Select(b => b.Split('=')[0]).ToArray(), treasures.Split(' ') };
 		Engine.Scenes[scene] = () =>
 		{
 			Make("Player", typeof(Collider), typeof(AudioSource), typeof(AudioSource), typeof(MouseLook), Script(prefix + "Player"));

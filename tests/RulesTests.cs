@@ -1,20 +1,21 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using AssemblyCSharp;
 using UnityEngine;
 using UnityStandIn;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 /// <summary>The rules the jobs rest on that need no scene: quiz, saves, room lighting, intros.</summary>
+[Collection("Engine")]
 public class RulesTests : IDisposable
 {
 	readonly string folder = Path.Combine(Path.GetTempPath(), "rules-" + Guid.NewGuid().ToString("N"));
 
 	public RulesTests()
 	{
+		Monitor.Enter(Game.EngineLock);
 		Directory.CreateDirectory(folder);
 		Engine.DataPath = folder;
 		Engine.PrefsFile = Path.Combine(folder, "prefs.txt");
@@ -29,6 +30,7 @@ public class RulesTests : IDisposable
 	public void Dispose()
 	{
 		Directory.Delete(folder, true);
+		Monitor.Exit(Game.EngineLock);
 	}
 
 	static UserContext User { get { return UserContext.Instance; } }
