@@ -45,6 +45,11 @@ public static class Scenes
 		Place("Myslina", "Myslina", "Lake - Myslina", "MyslinaBookLandscape MyslinaBookWydma", "TreasureRipleMarkifalowe TreasureSand");
 		Place("Rzedowice", "Rzedowice", "Dog", "RzedowiceBookMorena RzedowiceBookGranit",
 			"TreasureAmfibolit TreasureGnejs TreasureGranit TreasurePiaskowiec");
+		Place("Turawa", "Turawa", "Lake - Turawa", "TurawaBookLadolod TurawaBookMamut TurawaBookOtoczaki TurawaBookRhino TurawaBookPiaskiRzecznoLodowcowe",
+			"TreasureKwarc TreasureGranit TreasurePiaskowiec TreasureKrzemien TreasureMamutTooth TreasureRhino");
+		Place("Zawadzkie", "Zawadzkie", "ZawadzkieLake",
+			"ZawadzkieBookAkumulacja ZawadzkieBookErozja ZawadzkieBookMeander ZawadzkieBookRiplemarki ZawadzkieBookRippleModel",
+			"TreasureSand TreasureOchra TreasureRudaDarniowa");
 	}
 
 	static Type Script(string name)
