@@ -440,6 +440,7 @@ namespace UnityStandIn
 				DestroyNow(o);
 			doomed.Clear();
 			components.RemoveAll(c => c.destroyed);
+			started.RemoveWhere(c => c.destroyed);
 			if (levelRequested && !QuitRequested)
 				LoadRequestedLevel();
 		}

@@ -96,7 +96,6 @@ namespace UnityEngine
 		public GameObject gameObject { get; internal set; }
 		public Transform transform { get { return gameObject.transform; } }
 		public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
-		public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
 
 		public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
 		public Component GetComponent(string type) { return gameObject.GetComponent(type); }
@@ -366,20 +365,14 @@ namespace UnityEngine
 	public class Texture : Object
 	{
 		internal string path;
-
-		public int width { get; protected set; }
-		public int height { get; protected set; }
 	}
 
 	public class Texture2D : Texture
 	{
 		static Texture2D white;
 
-		public Texture2D(int width, int height)
-		{
-			this.width = width;
-			this.height = height;
-		}
+		/// <summary>Nothing reads a texture's size or pixels, so none are kept.</summary>
+		public Texture2D(int width, int height) { }
 
 		public static Texture2D whiteTexture
 		{
