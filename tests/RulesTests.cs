@@ -79,7 +79,7 @@ public class RulesTests : IDisposable
 		Assert.Equal("Które spodnie włożysz?", trousers.Header);
 		Assert.StartsWith("Poszukiwanie geoskarbów", trousers.Introduction);
 		Assert.Equal(new[] { "Krótkie", "Wyjściowe z kantem", "Dżinsy lub inne z grubego\npłótna (typu \"bojówki\")", "Dresowe" },
-			trousers.Answers.Select(a => a.Content.Replace("\r", "")));
+			trousers.Answers.Select(a => a.Content));
 		Assert.Equal(new[] { false, false, true, false }, trousers.Answers.Select(a => a.IsCorrect));
 		Assert.Equal("Photos/Test/Start/1/Short", trousers.Answers[0].Texture2DResourcePath);
 
