@@ -107,7 +107,8 @@ public static class Scenes
 	/// </summary>
 	static void Place(string scene, string prefix, string hazard, string books, string treasures)
 	{
-		Places[scene] = new[] { books.Split(' ').Select(b => b.Split('=')[0]).ToArray(), treasures.Split(' ') };
+		string[][] bookObjects = books.Split(' ').Select(b => b.Split('=')).ToArray();
+		Places[scene] = new[] { bookObjects.Select(b => b[0]).ToArray(), treasures.Split(' ') };
 		Engine.Scenes[scene] = () =>
 		{
 			Make("Player", typeof(Collider), typeof(AudioSource), typeof(AudioSource), typeof(MouseLook), Script(prefix + "Player"));
@@ -116,9 +117,9 @@ public static class Scenes
 			Make("Spotlight", typeof(Light)).GetComponent<Light>().enabled = false;
 			Make("InfoScreen", typeof(Renderer), typeof(Collider), Script(prefix + "InfoScreenIntro"));
 			Make("Car", typeof(AudioSource));
-			foreach (string[] book in books.Split(' ').Select(b => b.Split('=')))
+			foreach (string[] book in bookObjects)
 				Sparkle(Make(book[0], typeof(Collider), Script(book.Last())));
-			foreach (string treasure in treasures.Split(' '))
+			foreach (string treasure in Places[scene][1])
 				Sparkle(Make(treasure, typeof(Collider)));
 			Make(hazard, typeof(Collider));
 			Sparkle(Make("Stone", typeof(Collider), typeof(FakeObject)));

@@ -27,10 +27,8 @@ namespace UnityStandIn
 		class Routine
 		{
 			public MonoBehaviour Owner;
-			public Stack<IEnumerator> Stack = new Stack<IEnumerator>();
-			public Coroutine Handle = new Coroutine();
+			public IEnumerator Body;
 			public float ResumeAt;
-			public Coroutine WaitFor;
 			public int SteppedFrame;
 		}
 
@@ -320,49 +318,29 @@ namespace UnityStandIn
 
 		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
 		{
-			var r = new Routine { Owner = owner, SteppedFrame = frame };
-			r.Stack.Push(routine);
+			var r = new Routine { Owner = owner, Body = routine, SteppedFrame = frame };
 			routines.Add(r);
 			Step(r);
-			return r.Handle;
+			return new Coroutine();
 		}
 
-		/// <summary>Runs the routine to its next yield and records what it waits for.</summary>
+		/// <summary>Runs the routine to its next yield: null waits a frame, WaitForSeconds its time.</summary>
 		static void Step(Routine r)
 		{
-			r.WaitFor = null;
-			while (r.Stack.Count > 0)
+			try
 			{
-				IEnumerator top = r.Stack.Peek();
-				bool more;
-				try
+				if (r.Body.MoveNext())
 				{
-					more = top.MoveNext();
+					var wait = r.Body.Current as WaitForSeconds;
+					if (wait != null)
+						r.ResumeAt = Time.time + wait.seconds;
+					return;
 				}
-				catch (Exception e)
-				{
-					Log("error: " + e.GetType().FullName + ": " + e.Message);
-					r.Stack.Clear();
-					break;
-				}
-				if (!more)
-				{
-					r.Stack.Pop();
-					continue;
-				}
-				object yielded = top.Current;
-				if (yielded is WaitForSeconds)
-					r.ResumeAt = Time.time + ((WaitForSeconds)yielded).seconds;
-				else if (yielded is IEnumerator)
-				{
-					r.Stack.Push((IEnumerator)yielded);
-					continue;
-				}
-				else if (yielded is Coroutine)
-					r.WaitFor = (Coroutine)yielded;
-				return;
 			}
-			r.Handle.done = true;
+			catch (Exception e)
+			{
+				Log("error: " + e.GetType().FullName + ": " + e.Message);
+			}
 			routines.Remove(r);
 		}
 
@@ -413,7 +391,7 @@ namespace UnityStandIn
 			{
 				if (!r.Owner || !r.Owner.gameObject.activeInHierarchy)
 					routines.Remove(r);
-				else if (r.SteppedFrame != frame && r.ResumeAt <= Time.time && (r.WaitFor == null || r.WaitFor.done))
+				else if (r.SteppedFrame != frame && r.ResumeAt <= Time.time)
 				{
 					r.SteppedFrame = frame;
 					Step(r);

@@ -401,8 +401,5 @@ namespace UnityEngine
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }
 	}
 
-	public sealed class Coroutine : YieldInstruction
-	{
-		internal bool done;
-	}
+	public sealed class Coroutine : YieldInstruction { }
 }
