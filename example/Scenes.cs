@@ -116,7 +116,7 @@ public static class Scenes
 			Make("DirectionalLight", typeof(Light));
 			Make("Spotlight", typeof(Light)).GetComponent<Light>().enabled = false;
 			Make("InfoScreen", typeof(Renderer), typeof(Collider), Script(prefix + "InfoScreenIntro"));
-			Make("Car", typeof(AudioSource));
+			Make("Car", typeof(AudioSource)).audio.clip = Resources.Load<AudioClip>("Music/Sound/Common/car");
 			foreach (string[] book in bookObjects)
 				Sparkle(Make(book[0], typeof(Collider), Script(book.Last())));
 			foreach (string treasure in Places[scene][1])

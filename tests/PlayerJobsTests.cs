@@ -112,6 +112,8 @@ public class QuizTests
 		Assert.Contains("toggle on \"Krótkie\"", After(output, "click Krótkie"));
 		List<string> next = Blocks(output, "click NASTĘPNE");
 		Assert.Contains("toggle off \"Krótkie\"", next[0]);
+		Assert.Contains("sound: Music/Sound/Common/toyphone_line_busy on BookOpened", next[0]);
+		Assert.Contains("sound: Music/Sound/Common/FANFARE2 on BookOpened", next[2]);
 		Assert.Equal(new[] { 0, 0, 1, 1, 4, 9, 14, 19, 24, 29 }, next.Take(10).Select(b => int.Parse(Regex.Match(b, "TWOJE PUNKTY: (\\d+)").Groups[1].Value)));
 		Assert.Contains("label \"GRATULACJE!\"", next.Last());
 		Assert.Contains("label \"TWOJE PUNKTY: 34\"", next.Last());
@@ -172,6 +174,8 @@ public class PosterTests
 		}));
 
 		Assert.Contains("label \"Krasiejów\"", After(output, "click 1100 500"));
+		Assert.Contains("texture Photos/PinGreen at 865,490 45x64", After(output, "click 1100 500"));
+		Assert.Contains("texture Photos/PinRed at 645,315 45x64", After(output, "click 1100 500"));
 		Assert.Equal(GameState.PlacesToExplore, Saved(prefs).CurrentStep);
 		Assert.Contains("label \"" + CommonStrings.PosterContentNavigationOpolskieHeader.Replace("\n", "\\n") + "\"", After(output, "click 550 840"));
 		Assert.Contains("CZY CHCESZ WYJŚĆ Z GRY\\nGEOSKARBY?", After(output, "key Escape"));
@@ -218,6 +222,7 @@ public class PlaceTests
 		Assert.Equal(new[] { (Place)System.Enum.Parse(typeof(Place), placeName) }, user.PassedPlaces.ToArray());
 		Assert.Equal("ReadyTo" + placeName + "Test", user.CurrentStep.ToString());
 		Assert.Equal(5 * place[0].Length + 10 * place[1].Length, user.Scores);
+		Assert.Contains("sound: Music/Sound/Common/fanfare10 on Player", After(output, "touch " + place[1][0]));
 		Assert.Contains("Moon: Renderer (queue 1000)", Blocks(output, "objects")[0]);
 		Assert.Contains("Cloud: Billboard facing (0.00, -0.71, 0.71, 0.00)", Blocks(output, "objects")[0]);
 		Assert.Contains("BookOpened: Collider Halo", After(output, "objects"));
