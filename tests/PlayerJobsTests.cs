@@ -13,11 +13,12 @@ public class RoomTests
 	[Fact]
 	public void SplashScreensLeadToTheRoomAndTheLandsSplashToTheLogo()
 	{
-		string output = Play(NewPrefs(), new[] { "wait 14", "load LandsSplash", "wait 6.5" });
+		string output = Play(NewPrefs(), new[] { "wait 2", "wait 12", "load LandsSplash", "wait 6.5" });
 
 		var scenes = Regex.Matches(output, "scene: (.*)").Cast<Match>().Select(m => m.Groups[1].Value);
 		Assert.Equal(new[] { "BlackScreen", "SplashScreen", "LogoSplash", "Room", "LandsSplash", "LogoSplash" }, scenes);
-		Assert.Contains("button \"ROZPOCZNIJ\\nZMAGANIA\\nWIRTUALNE\"", After(output, "wait 14"));
+		Assert.StartsWith("  texture white at 0,0 1920x1080 color 0,0,0,", After(output, "wait 2").TrimEnd().Split('\n').Last());
+		Assert.Contains("button \"ROZPOCZNIJ\\nZMAGANIA\\nWIRTUALNE\"", After(output, "wait 12"));
 	}
 
 	[Fact]

@@ -425,11 +425,14 @@ namespace UnityStandIn
 
 		static void Gui(Event e)
 		{
-			foreach (MonoBehaviour b in Running().Where(started.Contains))
+			// Higher depths first, so that the lowest is drawn on top; the sort keeps creation order.
+			foreach (MonoBehaviour b in Running().Where(started.Contains).OrderByDescending(b => b.guiDepth))
 			{
 				Event.current = e;
 				GUI.Begin(b);
+				GUI.depth = b.guiDepth;
 				SendMessage(b, "OnGUI");
+				b.guiDepth = GUI.depth;
 			}
 		}
 

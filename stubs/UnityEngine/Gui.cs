@@ -68,6 +68,8 @@ namespace UnityEngine
 		public static Color color { get; set; }
 		public static string tooltip { get; set; }
 
+		public static int depth { get; set; }
+
 		internal static Vector2 Offset { get { return offsets.Count == 0 ? Vector2.zero : offsets.Peek(); } }
 
 		/// <summary>Resets the GUI state before a behaviour's OnGUI runs, as Unity does.</summary>

@@ -155,6 +155,9 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Behaviour
 	{
+		/// <summary>The GUI.depth this behaviour's last OnGUI left.</summary>
+		internal int guiDepth;
+
 		public void Invoke(string methodName, float time) { Engine.Invoke(this, methodName, time); }
 
 		public Coroutine StartCoroutine(IEnumerator routine) { return Engine.StartCoroutine(this, routine); }

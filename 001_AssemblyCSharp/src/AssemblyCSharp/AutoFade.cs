@@ -49,6 +49,8 @@ namespace AssemblyCSharp
 
 		void OnGUI ()
 		{
+			// Lower depths are drawn on top: the fade covers every other GUI.
+			GUI.depth = -1000;
 			GUI.color = new Color(color.r, color.g, color.b, alpha);
 			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), Texture2D.whiteTexture);
 		}
