@@ -306,10 +306,13 @@ namespace UnityStandIn
 			}
 		}
 
+		/// <summary>The enabled behaviours on active objects, checked as each is reached.</summary>
 		static IEnumerable<MonoBehaviour> Running()
 		{
-			return components.ToList().OfType<MonoBehaviour>().Where(b => b && b.enabled && b.gameObject.activeInHierarchy);
+			return components.ToList().OfType<MonoBehaviour>().Where(IsRunning);
 		}
+
+		static bool IsRunning(MonoBehaviour b) { return b && b.enabled && b.gameObject.activeInHierarchy; }
 
 		internal static void Invoke(MonoBehaviour owner, string method, float time)
 		{
@@ -362,8 +365,6 @@ namespace UnityStandIn
 
 			foreach (MonoBehaviour b in Running().Where(b => !started.Contains(b)))
 			{
-				if (!b || !b.enabled || !b.gameObject.activeInHierarchy)
-					continue;
 				started.Add(b);
 				SendMessage(b, "Start");
 				SendMessage(b, "Main");
@@ -426,7 +427,8 @@ namespace UnityStandIn
 		static void Gui(Event e)
 		{
 			// Higher depths first, so that the lowest is drawn on top; the sort keeps creation order.
-			foreach (MonoBehaviour b in Running().Where(started.Contains).OrderByDescending(b => b.guiDepth))
+			// The sort comes before the check, so a behaviour turned off by an earlier OnGUI is skipped.
+			foreach (MonoBehaviour b in components.OfType<MonoBehaviour>().OrderByDescending(b => b.guiDepth).Where(b => IsRunning(b) && started.Contains(b)))
 			{
 				Event.current = e;
 				GUI.Begin(b);
