@@ -83,6 +83,9 @@ public class RegistrationTests
 
 		output = Play(NewPrefs(), Script(InRoom, ToForm, new[] { "click 910 292", "type Ola", "click 910 324", "type ola@example.pl", "click ZAREJESTRUJ", "click ZAKOŃCZ GRĘ", "wait 1.2" }));
 		Assert.Contains("scene: Summary", output);
+
+		output = Play(NewPrefs(), Script(InRoom, new[] { ToForm[0], ToForm[1], "wait 0.6", ToForm[1], "wait 0.6" }));
+		Assert.Contains("TWOJE IMIĘ:", After(output, "wait 0.6"));
 	}
 
 }
@@ -273,6 +276,16 @@ public class PlaceDetailTests
 		Assert.Contains("scene: Room", After(output, "wait 2.5"));
 		Assert.Equal(new[] { Place.Gogolin }, Saved(prefs).PassedPlaces.ToArray());
 		Assert.Equal(GameState.ReadyToGogolinTest, Saved(prefs).CurrentStep);
+
+		output = Play(Seed(GameState.ReadyToGogolin, 50), Script(Resumed, new[]
+		{
+			"load Gogolin", "wait 0.1", "click ROZPOCZNIJ POSZUKIWANIA", "touch TreasureDadocrinus", "key Escape", "click POWRÓT",
+			"touch Lake", "key Escape", "click WYJŚCIE Z PLANSZY", "click TAK, PODDAJĘ SIĘ", "wait 2.5",
+			"load Gogolin", "wait 0.1", "click ROZPOCZNIJ POSZUKIWANIA", "wait 2",
+		}));
+		Assert.Contains("Twoje punkty: 60", After(output, "click POWRÓT"));
+		int left = int.Parse(Regex.Match(After(output, "click ROZPOCZNIJ POSZUKIWANIA"), "Twoje punkty: (\\d+)").Groups[1].Value);
+		Assert.Contains("Twoje punkty: " + left + "\"", After(output, "wait 2"));
 	}
 
 	[Fact]

@@ -120,11 +120,10 @@ public class InfoScreen : MonoBehaviour
         y += 55;
 
         var ids = Users.Instance.Ids;
-        // The content height is 40 per id but rows step by 50, so the last rows can lie beyond the
-        // scroll area. Example: 10 players give 400 of content for 500 of rows.
+        // The content height is 50 per id, as the rows step by 50, so the last row can be scrolled to.
         scrollPosition = GUI.BeginScrollView(new Rect(Screen.width / 2 - 400, Screen.height / 2 - 250, 900, 510),
 			                                     scrollPosition, 
-			                                     new Rect(0, 0, 0, ids.Count*40));
+			                                     new Rect(0, 0, 0, ids.Count*50));
         // The column x values are relative to the scroll view, and every row returns x to -85
         // after it is drawn.
         x = -85;

@@ -24,8 +24,8 @@ public abstract class Player : MonoBehaviour
 
 	private bool isInCollision;
 	/// <summary>
-	/// Static, so every Player instance that starts replaces the shared timer without stopping the
-	/// earlier one.
+	/// Static, so every Player instance that starts replaces the shared timer; OnDestroy disposes it
+	/// when the scene ends.
 	/// </summary>
 	private static System.Timers.Timer aTimer;
 
@@ -53,7 +53,7 @@ public abstract class Player : MonoBehaviour
 	protected virtual void Start () 
 	{		
 		// Ticks once a second on a thread-pool thread, not the Unity main thread; the handler only
-		// touches a bool and the score counter.
+		// touches a bool and the score counter, under a lock on the user.
 		aTimer = new System.Timers.Timer(1000);
 		aTimer.Elapsed += new ElapsedEventHandler(OnTimedEvent);
 		aTimer.Enabled = true;
@@ -75,7 +75,18 @@ public abstract class Player : MonoBehaviour
 	{
 		if (isInCollision)
 		{
-			UserContext.Instance.Scores--;
+			lock (UserContext.Instance)
+			{
+				UserContext.Instance.Scores--;
+			}
+		}
+	}
+
+	void OnDestroy()
+	{
+		if (aTimer != null)
+		{
+			aTimer.Dispose();
 		}
 	}
 
@@ -245,7 +256,10 @@ public abstract class Player : MonoBehaviour
 			if (GUI.Button(new Rect(470, Screen.height - 180, 100, 30), "Szukam dalej"))
 			{ 
 				// The 10 points are given on closing the dialog, not on collision.
-				UserContext.Instance.Scores += 10;
+				lock (UserContext.Instance)
+				{
+					UserContext.Instance.Scores += 10;
+				}
 				ShowTreasureDialog(false);
 			}
 		}
@@ -496,8 +510,8 @@ public abstract class Player : MonoBehaviour
 	}
 		
 	/// <summary>
-	/// Every menu dialog first clears the others, so only one of them shows; the treasure and fake
-	/// dialogs are not cleared by this.
+	/// Every menu dialog first clears the others, so only one of them shows; the fake dialog is not
+	/// cleared by this, and a treasure dialog cleared by it still gives its 10 points.
 	/// </summary>
 	private void ShowCloseDialog(bool enable)
 	{
@@ -535,6 +549,13 @@ public abstract class Player : MonoBehaviour
 
 	private void DisableDialogs()
 	{
+		if (showTreasureInfoDialog)
+		{
+			lock (UserContext.Instance)
+			{
+				UserContext.Instance.Scores += 10;
+			}
+		}
 		showTreasureInfoDialog = false;
 		showMenuDialog = false;
 		showCloseInfoDialog = false;

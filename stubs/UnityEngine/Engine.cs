@@ -216,6 +216,7 @@ namespace UnityStandIn
 			{
 				foreach (Transform child in gameObject.transform.children.ToList())
 					DestroyNow(child.gameObject);
+				SendMessage(gameObject, "OnDestroy");
 				foreach (Component c in gameObject.components)
 					c.destroyed = true;
 				objects.Remove(gameObject);

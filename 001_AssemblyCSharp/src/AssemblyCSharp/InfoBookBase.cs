@@ -77,7 +77,10 @@ namespace AssemblyCSharp
 				if (!passed)
 				{
 					passed = true;
-					UserContext.Instance.Scores += 5;
+					lock (UserContext.Instance)
+					{
+						UserContext.Instance.Scores += 5;
+					}
 				}
 			}
 		}

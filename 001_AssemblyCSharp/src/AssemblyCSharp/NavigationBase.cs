@@ -38,11 +38,12 @@ namespace AssemblyCSharp
         protected void PlayCameraAnimation()
         {
             (this.GetComponent("Halo") as Behaviour).enabled = false;
+            this.collider.enabled = false;
             var camera = GameObject.Find("Camera");
-                // The collider is turned off only at the end of the animation, so a second click
-                // during the animation can start it again.
+                // The collider is turned off before the animation, so a second click during it
+                // cannot start it again.
                 StartCoroutine(camera.animation.PlayAndInvokeCoroutine(cameraAnimationName,
-                                                                       ()=>{isIntroduceAnimationCompleted = true; this.collider.enabled = false;}, false));
+                                                                       ()=>{isIntroduceAnimationCompleted = true;}, false));
         }	
 		
 		protected void BackToMenu(Action actionAfterAnimation)

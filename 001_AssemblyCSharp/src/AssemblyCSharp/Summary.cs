@@ -42,9 +42,7 @@ namespace AssemblyCSharp
 						string path4Leader = "Photos/Sponsors/4Leader";
 						Texture2D texture4Leader = (Resources.Load (path4Leader, typeof(Texture2D))) as Texture2D;
 						GUI.DrawTexture (new Rect (sx, sy, 130, 129), texture4Leader);
-						// Steps 120 px after a 130 px logo, so the next logo overlaps this one by
-						// 10 px.
-						sx += 120;
+						sx += 135;
 
 						string pathToAnna = "Photos/Sponsors/Anna";
 						Texture2D textureAnna = (Resources.Load (pathToAnna, typeof(Texture2D))) as Texture2D;
