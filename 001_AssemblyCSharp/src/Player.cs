@@ -53,7 +53,7 @@ public abstract class Player : MonoBehaviour
 	protected virtual void Start () 
 	{		
 		// Ticks once a second on a thread-pool thread, not the Unity main thread; the handler only
-		// touches a bool and the score counter, under a lock on the user.
+		// touches a bool and the score counter, through the user's locked AddScores.
 		aTimer = new System.Timers.Timer(1000);
 		aTimer.Elapsed += new ElapsedEventHandler(OnTimedEvent);
 		aTimer.Enabled = true;
@@ -75,10 +75,7 @@ public abstract class Player : MonoBehaviour
 	{
 		if (isInCollision)
 		{
-			lock (UserContext.Instance)
-			{
-				UserContext.Instance.Scores--;
-			}
+			UserContext.Instance.AddScores(-1);
 		}
 	}
 
@@ -256,10 +253,7 @@ public abstract class Player : MonoBehaviour
 			if (GUI.Button(new Rect(470, Screen.height - 180, 100, 30), "Szukam dalej"))
 			{ 
 				// The 10 points are given on closing the dialog, not on collision.
-				lock (UserContext.Instance)
-				{
-					UserContext.Instance.Scores += 10;
-				}
+				UserContext.Instance.AddScores(10);
 				ShowTreasureDialog(false);
 			}
 		}
@@ -551,10 +545,7 @@ public abstract class Player : MonoBehaviour
 	{
 		if (showTreasureInfoDialog)
 		{
-			lock (UserContext.Instance)
-			{
-				UserContext.Instance.Scores += 10;
-			}
+			UserContext.Instance.AddScores(10);
 		}
 		showTreasureInfoDialog = false;
 		showMenuDialog = false;

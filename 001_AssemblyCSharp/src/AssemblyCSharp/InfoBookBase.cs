@@ -77,10 +77,7 @@ namespace AssemblyCSharp
 				if (!passed)
 				{
 					passed = true;
-					lock (UserContext.Instance)
-					{
-						UserContext.Instance.Scores += 5;
-					}
+					UserContext.Instance.AddScores(5);
 				}
 			}
 		}

@@ -38,6 +38,17 @@ namespace AssemblyCSharp
 		{
 			instance = PlayerPrefsSerializer.Load<UserContext>(code);
 		}
+
+		/// <summary>
+		/// Adds the points under a lock, as Player's timer takes them on a thread-pool thread.
+		/// </summary>
+		public void AddScores (int points)
+		{
+			lock (this)
+			{
+				Scores += points;
+			}
+		}
 		#endregion
 
 		#region Properties
