@@ -61,7 +61,7 @@ namespace AssemblyCSharp
 
 				width = Screen.width / 2 - 320;
 				height += 150;
-				if (GUI.Button (new Rect (width, height, (float)150, 30), CommonStrings.RunTest)) {
+				if (GUI.Button (new Rect (width, height, 150, 30), CommonStrings.RunTest)) {
 					currentQuestionId = 0;
 					isTestStarted = true;
 				}
@@ -75,7 +75,7 @@ namespace AssemblyCSharp
 
 				width = Screen.width / 2 - 330;
 				height += 150;
-				if (GUI.Button (new Rect (width, height, (float)150, 30), CommonStrings.RunTest)) {
+				if (GUI.Button (new Rect (width, height, 150, 30), CommonStrings.RunTest)) {
 					currentQuestionId = 0;
 					isTestStarted = true;
 				}
@@ -94,8 +94,8 @@ namespace AssemblyCSharp
 				if (!isTestStarted) {
 					ShowTestIntro ();
 				} else {
-					int width = (int)Screen.width / 2 - 180;
-					int height = (int)Screen.height / 2 - 350;
+					int width = Screen.width / 2 - 180;
+					int height = Screen.height / 2 - 350;
 
 					Question question = questions [currentQuestionId];
 
@@ -111,18 +111,18 @@ namespace AssemblyCSharp
 						i++;
 						if (a.Texture2DResourcePath != "NULL") {
 							Texture2D texture = Resources.Load<Texture2D> (a.Texture2DResourcePath);
-							GUI.DrawTexture (new Rect (width, height, (float)110, (float)110), texture);
+							GUI.DrawTexture (new Rect (width, height, 110, 110), texture);
 						}
 					}
 
-					width = (int)Screen.width / 2 - 400;
-					height = (int)Screen.height / 2 + 230;
+					width = Screen.width / 2 - 400;
+					height = Screen.height / 2 + 230;
 
 				    GUI.Label (new Rect (width, height, 300, 80), string.Format (CommonStrings.PointsPattern, UserContext.Instance.Scores.ToString ()), StyleManager.ScoretStyle);
 
 
-					width = (int)Screen.width / 2 + 80;
-					height = (int)Screen.height / 2 - 330;
+					width = Screen.width / 2 + 80;
+					height = Screen.height / 2 - 330;
 
 
 				    GUI.Label (new Rect (width, height, 300, 80), question.Header, StyleManager.BookHeaderStyle);
@@ -135,11 +135,11 @@ namespace AssemblyCSharp
 
 					foreach (var a in question.Answers) {
 						height = height + 45;
-						a.IsSelected = GUI.Toggle (new Rect (width, (float)height, (float)toggleSize, (float)toggleSize), a.IsSelected, a.Content, itemSkin.customStyles [0]);
+						a.IsSelected = GUI.Toggle (new Rect (width, height, toggleSize, toggleSize), a.IsSelected, a.Content, itemSkin.customStyles [0]);
 					}
 
 					height += 60;
-					if (GUI.Button (new Rect (width, height, (float)150, (float)30), CommonStrings.Next)) {
+					if (GUI.Button (new Rect (width, height, 150, 30), CommonStrings.Next)) {
 						if (question.CheckAnswers ()) {
 							UserContext.Instance.Scores += question.CurrentScore;
 							currentQuestionId = currentQuestionId + 1;
@@ -159,8 +159,8 @@ namespace AssemblyCSharp
 					}
 				}
 			} else {
-				int width = (int)Screen.width / 2 + 80;
-				int height = (int)Screen.height / 2 - 200;
+				int width = Screen.width / 2 + 80;
+				int height = Screen.height / 2 - 200;
 
 			    GUI.Label (new Rect (width, height, 300, 80), CommonStrings.Congratulations, StyleManager.BookHeaderStyle);
 
@@ -169,7 +169,7 @@ namespace AssemblyCSharp
 
 				height += 80;
 				width += 70;
-				if (GUI.Button (new Rect (width, height, (float)150, 30), CommonStrings.FinishTest)) {
+				if (GUI.Button (new Rect (width, height, 150, 30), CommonStrings.FinishTest)) {
 					return false;
 				}
 			}
