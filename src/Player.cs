@@ -101,10 +101,10 @@ public abstract class Player : MonoBehaviour
 		// The object needs at least two AudioSources: the first plays background music, the second
 		// plays effects.
 		AudioSource[] tracks = GetComponents<AudioSource>();
-		AudioSource music = tracks[1];
-		music.Stop();
-		music.clip = (Resources.Load("Music/Sound/Common/fanfare10", typeof(AudioClip))) as AudioClip;
-		music.Play();
+		AudioSource effects = tracks[1];
+		effects.Stop();
+		effects.clip = (Resources.Load("Music/Sound/Common/fanfare10", typeof(AudioClip))) as AudioClip;
+		effects.Play();
 		
 		ShowTreasureDialog(true);
 	}
@@ -117,12 +117,12 @@ public abstract class Player : MonoBehaviour
 	{		
 		Debug.Log("Close scene.");
 		AudioSource[] tracks = GetComponents<AudioSource>();
-		AudioSource music = tracks[1];
-		if (!music.isPlaying)
+		AudioSource effects = tracks[1];
+		if (!effects.isPlaying)
 		{
-			music.Stop();
-			music.clip = (Resources.Load("Music/Sound/Common/fanfare", typeof(AudioClip))) as AudioClip;
-			music.Play();
+			effects.Stop();
+			effects.clip = (Resources.Load("Music/Sound/Common/fanfare", typeof(AudioClip))) as AudioClip;
+			effects.Play();
 		}
 		Screen.showCursor = true;
 		// Progress is saved before the fade starts, so quitting during the fade still keeps the
@@ -194,12 +194,12 @@ public abstract class Player : MonoBehaviour
 		else if (prohibitedObjects.Contains(objectName))
 		{
 			AudioSource[] tracks = GetComponents<AudioSource>();
-			AudioSource music = tracks[1];
+			AudioSource effects = tracks[1];
 			// The busy tone loops until OnTriggerExit with a hazard name stops it.
-			music.loop = true;
-			music.Stop();
-			music.clip = (Resources.Load("Music/Sound/Common/toyphone_line_busy", typeof(AudioClip))) as AudioClip;
-			music.Play();
+			effects.loop = true;
+			effects.Stop();
+			effects.clip = (Resources.Load("Music/Sound/Common/toyphone_line_busy", typeof(AudioClip))) as AudioClip;
+			effects.Play();
 			isInCollision = true;
 		}
 		else
@@ -220,9 +220,9 @@ public abstract class Player : MonoBehaviour
 		{
 			isInCollision = false;
 			AudioSource[] tracks = GetComponents<AudioSource>();
-			AudioSource music = tracks[1];
-			music.loop = false;
-			music.Stop();
+			AudioSource effects = tracks[1];
+			effects.loop = false;
+			effects.Stop();
 		}
 	}
 
@@ -567,8 +567,8 @@ public abstract class Player : MonoBehaviour
 		{
 			behaviour.enabled = !enable;
 		}
-		var fPSWalkerEnabled = GameObject.FindWithTag("MainCamera");		
-		fPSWalkerEnabled.GetComponent<MouseLook>().enabled = !enable;
+		var mainCamera = GameObject.FindWithTag("MainCamera");		
+		mainCamera.GetComponent<MouseLook>().enabled = !enable;
 		Screen.showCursor = enable;
 	}
 
