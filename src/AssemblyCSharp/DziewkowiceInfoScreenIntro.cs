@@ -19,8 +19,8 @@ namespace AssemblyCSharp
 			centerHeight = centerHeight + 90;
 			centerWidth = centerWidth - 50;
 			const string photoName = "Photos/Scenes/Dziewkowice/IntroMap";
-			var start = Resources.Load<Texture2D>(photoName);
-			GUI.DrawTexture(new Rect(centerWidth, centerHeight, 470, 392), start);
+			var introMap = Resources.Load<Texture2D>(photoName);
+			GUI.DrawTexture(new Rect(centerWidth, centerHeight, 470, 392), introMap);
 
 			centerHeight = centerHeight + 210;
 			centerWidth = screenCenterX + 10;

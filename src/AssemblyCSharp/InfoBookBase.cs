@@ -47,8 +47,8 @@ namespace AssemblyCSharp
 			screen.renderer.enabled = enable;
 			screen.collider.enabled = enable;
 		
-			GameObject player = GameObject.FindWithTag("MainCamera");
-			player.GetComponent<MouseLook>().enabled = !enable;
+			GameObject camera = GameObject.FindWithTag("MainCamera");
+			camera.GetComponent<MouseLook>().enabled = !enable;
 		
 			GameObject lights = GameObject.Find("DirectionalLight");
 			lights.GetComponent<Light>().enabled = !enable;
