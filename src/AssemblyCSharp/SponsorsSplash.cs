@@ -51,10 +51,10 @@ namespace AssemblyCSharp
             GUI.DrawTexture (new Rect (sx, sy, 117, 134), textureDino);
             sx += 125;
 
-            string pathToAquaparkProw = "Photos/Sponsors/PROW";
-            Texture2D textureAquaparkProw = Resources.Load (pathToAquaparkProw, typeof(Texture2D)) as Texture2D;
+            string pathToProw = "Photos/Sponsors/PROW";
+            Texture2D textureProw = Resources.Load (pathToProw, typeof(Texture2D)) as Texture2D;
             // Last logo; its right edge ends 533 px right of centre (-550 + 885 + 198).
-            GUI.DrawTexture (new Rect (sx, sy, 198, 132), textureAquaparkProw);
+            GUI.DrawTexture (new Rect (sx, sy, 198, 132), textureProw);
 
             // Text lines go in a 1000 px column centred on screen, starting below the logos.
             sx = Screen.width / 2 - 500;

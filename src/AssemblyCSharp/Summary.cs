@@ -54,9 +54,9 @@ namespace AssemblyCSharp
 						GUI.DrawTexture (new Rect (sx, sy, 117, 134), textureDino);
 						sx += 125;
 
-						string pathToAquaparkProw = "Photos/Sponsors/PROW";
-						Texture2D textureAquaparkProw = Resources.Load (pathToAquaparkProw, typeof(Texture2D)) as Texture2D;
-						GUI.DrawTexture (new Rect (sx, sy, 198, 132), textureAquaparkProw);
+						string pathToProw = "Photos/Sponsors/PROW";
+						Texture2D textureProw = Resources.Load (pathToProw, typeof(Texture2D)) as Texture2D;
+						GUI.DrawTexture (new Rect (sx, sy, 198, 132), textureProw);
 
 						// Credits use a 1300 px column centred on screen, starting 170 px below
 						// the logo row.
