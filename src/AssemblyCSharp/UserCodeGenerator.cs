@@ -11,11 +11,11 @@ namespace AssemblyCSharp
 		public static string GenerateCode (int lenght)
 		{
 			Guid g = Guid.NewGuid ();
-			String currentTime = g.ToString();
-			if (currentTime.Length <= lenght) {
-				return currentTime;
+			String guidText = g.ToString();
+			if (guidText.Length <= lenght) {
+				return guidText;
 			} else {
-				return currentTime.Substring (currentTime.Length - lenght);
+				return guidText.Substring (guidText.Length - lenght);
 			}
 		}
 	}
