@@ -16,8 +16,8 @@ namespace AssemblyCSharp
             y += 100;
 
             string PhotoPath = "Photos/Scenes/Jemielnica/Books/diplopora-01";
-            Texture2D DioplporaTexture = Resources.Load<Texture2D>(PhotoPath);
-            GUI.DrawTexture(new Rect(x, y, 570, 390), DioplporaTexture);
+            Texture2D DiploporaTexture = Resources.Load<Texture2D>(PhotoPath);
+            GUI.DrawTexture(new Rect(x, y, 570, 390), DiploporaTexture);
 
             x += 150; y += 420;
 

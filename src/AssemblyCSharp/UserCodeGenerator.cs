@@ -8,14 +8,14 @@ namespace AssemblyCSharp
 		{
 		}
 
-		public static string GenerateCode (int lenght)
+		public static string GenerateCode (int length)
 		{
 			Guid g = Guid.NewGuid ();
 			String guidText = g.ToString();
-			if (guidText.Length <= lenght) {
+			if (guidText.Length <= length) {
 				return guidText;
 			} else {
-				return guidText.Substring (guidText.Length - lenght);
+				return guidText.Substring (guidText.Length - length);
 			}
 		}
 	}
