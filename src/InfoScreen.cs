@@ -226,7 +226,7 @@ public class InfoScreen : MonoBehaviour
         var x = Screen.width / 2 - 200;
         var y = Screen.height / 2 - 320;
         Rect toolTipPosition = new Rect();
-        GUI.Label(new Rect(x, y, 400, 30), CommonStrings.OutdooReports, StyleManager.LogoSplashScreenStyle);
+        GUI.Label(new Rect(x, y, 400, 30), CommonStrings.OutdoorReports, StyleManager.LogoSplashScreenStyle);
 
         x -= 180;
         y += 50;

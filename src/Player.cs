@@ -491,7 +491,7 @@ public abstract class Player : MonoBehaviour
 		left = left + 150;
 		GUI.DrawTexture(new Rect(left, top, 70, 70), Resources.Load<Texture2D>("Photos/Scenes/BookOld"));
 
-		GUI.Label(new Rect(Screen.width - 320, 0, 280, 80), String.Format(CommonStrings.YourPointsPatter, UserContext.Instance.Scores), StyleManager.ScoreInSceneStyle);		
+		GUI.Label(new Rect(Screen.width - 320, 0, 280, 80), String.Format(CommonStrings.YourPointsPattern, UserContext.Instance.Scores), StyleManager.ScoreInSceneStyle);		
 	}
 
 	/// <summary>

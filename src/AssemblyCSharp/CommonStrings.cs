@@ -235,7 +235,7 @@ namespace AssemblyCSharp
 		/// Same {0} contract as PointsPattern, in mixed case. For example, formatting with 7 gives
 		/// "Twoje punkty: 7".
 		/// </summary>
-		public static string YourPointsPatter {
+		public static string YourPointsPattern {
 			get{ 
 				return "Twoje punkty: {0}";
 			}
@@ -396,7 +396,7 @@ namespace AssemblyCSharp
 			}
 		}
 
-		public static string OutdooReports {
+		public static string OutdoorReports {
 			get {
 				return "RAPORTY";
 			}
@@ -820,13 +820,13 @@ namespace AssemblyCSharp
 			}
 		}
 
-		public static string KamienSlaskiTreasureHirsutellatHeader {
+		public static string KamienSlaskiTreasureHirsutellaHeader {
 			get{ 
 				return "Hirsutella";
 			}
 		}
 
-		public static string KamienSlaskiTreasureHirsutellatContent {
+		public static string KamienSlaskiTreasureHirsutellaContent {
 			get{ 
 				return "Muszla ramienionoga z rodzaju Hirsutella.";
 			}
@@ -1172,61 +1172,61 @@ namespace AssemblyCSharp
 		/// This duplicates the text of AnnaTreasureCoenothyrisName but is a separate property. The
 		/// Info strings for the two also differ.
 		/// </summary>
-		public static string DziewowiceTreasureCoenothyrisName {
+		public static string DziewkowiceTreasureCoenothyrisName {
 			get{ 
 				return "Coenothyris";
 			}
 		}
 
-		public static string DziewowiceTreasureCoenothyrisInfo {
+		public static string DziewkowiceTreasureCoenothyrisInfo {
 			get{ 
 				return "Ramienionóg z rodzaju Coenothyris.";
 			}
 		}
 
-		public static string DziewowiceTreasureEnantiostreonName {
+		public static string DziewkowiceTreasureEnantiostreonName {
 			get{ 
 				return "Enantiostreon";
 			}
 		}
 
-		public static string DziewowiceTreasureEnantiostreonInfo {
+		public static string DziewkowiceTreasureEnantiostreonInfo {
 			get{ 
 				return "Muszla małża z rodzaju Enantiostreon.";
 			}
 		}
 
-		public static string DziewowiceTreasureHirsutellaName {
+		public static string DziewkowiceTreasureHirsutellaName {
 			get{ 
 				return "Hirsutella";
 			}
 		}
 
-		public static string DziewowiceTreasureHirsutellaInfo {
+		public static string DziewkowiceTreasureHirsutellaInfo {
 			get{ 
 				return "Ramienionóg z rodzaju Hirsutella.";
 			}
 		}
 
-		public static string DziewowiceTreasureHolocrinuName {
+		public static string DziewkowiceTreasureHolocrinusName {
 			get{ 
 				return "Holocrinus";
 			}
 		}
 
-		public static string DziewowiceTreasureHolocrinuInfo {
+		public static string DziewkowiceTreasureHolocrinusInfo {
 			get{ 
 				return "Element łodygi liliowca z rodzaju Holocrinus.";
 			}
 		}
 
-		public static string DziewowiceTreasureTetractinellaName {
+		public static string DziewkowiceTreasureTetractinellaName {
 			get{ 
 				return "Tetractinella";
 			}
 		}
 
-		public static string DziewowiceTreasureTetractinellaInfo {
+		public static string DziewkowiceTreasureTetractinellaInfo {
 			get{ 
 				return "Ramienionóg z rodzaju Tetractinella.";
 			}
@@ -1400,7 +1400,7 @@ namespace AssemblyCSharp
 			}
 		}
 
-		public static string ZawadzkieTreasureRudaDarniowadName {
+		public static string ZawadzkieTreasureRudaDarniowaName {
 			get{ 
 				return "Ruda darniowa";
 			}

@@ -33,36 +33,36 @@ namespace AssemblyCSharp
 				TreasureType = TreasureType.DziewkowiceCoenothyris,
 				SceneName = "TreasureCoenothyris",
 				PhotoPath = "Photos/Scenes/Dziewkowice/Treasures/coenothyris-02",
-				Name = CommonStrings.DziewowiceTreasureCoenothyrisName,
-				Info = CommonStrings.DziewowiceTreasureCoenothyrisInfo
+				Name = CommonStrings.DziewkowiceTreasureCoenothyrisName,
+				Info = CommonStrings.DziewkowiceTreasureCoenothyrisInfo
 			});
 			treasures.Add(new Treasure { 
 				TreasureType = TreasureType.DziewkowiceEnantiostreon, 
 				SceneName = "TreasureEnantiostreon", 
 				PhotoPath = "Photos/Scenes/Dziewkowice/Treasures/enantiostreon-01",
-				Name = CommonStrings.DziewowiceTreasureEnantiostreonName,
-				Info = CommonStrings.DziewowiceTreasureEnantiostreonInfo
+				Name = CommonStrings.DziewkowiceTreasureEnantiostreonName,
+				Info = CommonStrings.DziewkowiceTreasureEnantiostreonInfo
 			});
 			treasures.Add(new Treasure { 
 				TreasureType = TreasureType.DziewkowiceHirsutella, 
 				SceneName = "TreasureHirsutella", 
 				PhotoPath = "Photos/Scenes/Dziewkowice/Treasures/hirsutella-01",
-				Name = CommonStrings.DziewowiceTreasureHirsutellaName,
-				Info = CommonStrings.DziewowiceTreasureHirsutellaInfo
+				Name = CommonStrings.DziewkowiceTreasureHirsutellaName,
+				Info = CommonStrings.DziewkowiceTreasureHirsutellaInfo
 			});
 			treasures.Add(new Treasure { 
 				TreasureType = TreasureType.DziewkowiceHolocrinus, 
 				SceneName = "TreasureHolocrinu", 
 				PhotoPath = "Photos/Scenes/Dziewkowice/Treasures/holocrinus-01",
-				Name = CommonStrings.DziewowiceTreasureHolocrinuName,
-				Info = CommonStrings.DziewowiceTreasureHolocrinuInfo
+				Name = CommonStrings.DziewkowiceTreasureHolocrinusName,
+				Info = CommonStrings.DziewkowiceTreasureHolocrinusInfo
 			});
 			treasures.Add(new Treasure { 
 				TreasureType = TreasureType.DziewkowiceTetractinella, 
 				SceneName = "TreasureTetractinella", 
 				PhotoPath = "Photos/Scenes/Dziewkowice/Treasures/tetractinella-01",
-				Name = CommonStrings.DziewowiceTreasureTetractinellaName,
-				Info = CommonStrings.DziewowiceTreasureTetractinellaInfo
+				Name = CommonStrings.DziewkowiceTreasureTetractinellaName,
+				Info = CommonStrings.DziewkowiceTreasureTetractinellaInfo
 			});
 		}
 	}

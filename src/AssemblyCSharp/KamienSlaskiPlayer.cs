@@ -26,8 +26,8 @@ namespace AssemblyCSharp
                 TreasureType = TreasureType.KamienSlaskiHirsutella,
                 SceneName = "TreasureHirsutella",
                 PhotoPath = "Photos/Scenes/KamienSlaski/Treasures/hirsutella-04",
-                Name = CommonStrings.KamienSlaskiTreasureHirsutellatHeader,
-                Info = CommonStrings.KamienSlaskiTreasureHirsutellatContent
+                Name = CommonStrings.KamienSlaskiTreasureHirsutellaHeader,
+                Info = CommonStrings.KamienSlaskiTreasureHirsutellaContent
             });
 
             treasures.Add(new Treasure()

@@ -118,7 +118,7 @@ namespace AssemblyCSharp
 					width = Screen.width / 2 - 400;
 					height = Screen.height / 2 + 230;
 
-				    GUI.Label (new Rect (width, height, 300, 80), string.Format (CommonStrings.PointsPattern, UserContext.Instance.Scores.ToString ()), StyleManager.ScoretStyle);
+				    GUI.Label (new Rect (width, height, 300, 80), string.Format (CommonStrings.PointsPattern, UserContext.Instance.Scores.ToString ()), StyleManager.ScoreStyle);
 
 
 					width = Screen.width / 2 + 80;
@@ -165,7 +165,7 @@ namespace AssemblyCSharp
 			    GUI.Label (new Rect (width, height, 300, 80), CommonStrings.Congratulations, StyleManager.BookHeaderStyle);
 
 				height += 40;
-			    GUI.Label (new Rect (width, height, 300, 80), string.Format (CommonStrings.PointsPattern, UserContext.Instance.Scores.ToString ()), StyleManager.ScoretStyle);
+			    GUI.Label (new Rect (width, height, 300, 80), string.Format (CommonStrings.PointsPattern, UserContext.Instance.Scores.ToString ()), StyleManager.ScoreStyle);
 
 				height += 80;
 				width += 70;

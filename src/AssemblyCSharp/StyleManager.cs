@@ -132,7 +132,7 @@ namespace AssemblyCSharp {
 		/* Styl Elementow Score,
 		 * 
 		 */
-		public static GUIStyle ScoretStyle{
+		public static GUIStyle ScoreStyle{
 			get{
 				GUIStyle ret = 
 					new GUIStyle(){

@@ -157,12 +157,12 @@ i margli kredowych;NULL"; } }
 			}
 		}
 		static string Dziewkowice01 { get { return @";" + "Co znaleźliśmy " + 
-			"\n" + "w Dziewkowicach?|1;" + CommonStrings.DziewowiceTreasureCoenothyrisName + ";Photos/Scenes/Dziewkowice/Treasures/coenothyris-02" 
-			+ "|1;" + CommonStrings.DziewowiceTreasureEnantiostreonName + ";Photos/Scenes/Dziewkowice/Treasures/enantiostreon-01" 
-			+ "|1;" + CommonStrings.DziewowiceTreasureHirsutellaName + ";Photos/Scenes/Dziewkowice/Treasures/hirsutella-01" 
+			"\n" + "w Dziewkowicach?|1;" + CommonStrings.DziewkowiceTreasureCoenothyrisName + ";Photos/Scenes/Dziewkowice/Treasures/coenothyris-02" 
+			+ "|1;" + CommonStrings.DziewkowiceTreasureEnantiostreonName + ";Photos/Scenes/Dziewkowice/Treasures/enantiostreon-01" 
+			+ "|1;" + CommonStrings.DziewkowiceTreasureHirsutellaName + ";Photos/Scenes/Dziewkowice/Treasures/hirsutella-01" 
 			+ "|0;" + CommonStrings.AnnaTreasureTrzonName + ";Photos/Scenes/Anna/Treasures/trzon-02"  
-			+ "|1;" + CommonStrings.DziewowiceTreasureHolocrinuName + ";Photos/Scenes/Dziewkowice/Treasures/holocrinus-01"
-			+ "|1;" + CommonStrings.DziewowiceTreasureTetractinellaName + ";Photos/Scenes/Dziewkowice/Treasures/tetractinella-01"; } }
+			+ "|1;" + CommonStrings.DziewkowiceTreasureHolocrinusName + ";Photos/Scenes/Dziewkowice/Treasures/holocrinus-01"
+			+ "|1;" + CommonStrings.DziewkowiceTreasureTetractinellaName + ";Photos/Scenes/Dziewkowice/Treasures/tetractinella-01"; } }
 		static string Dziewkowice02 { get { return @";Twoje skarby to skamieniałości zwierząt morskich:|1;Tak;NULL|0;Nie;NULL"; } }
 		
 		#endregion
@@ -188,7 +188,7 @@ i margli kredowych;NULL"; } }
 			"\n" + "w Zawadzkiem?|1;" + CommonStrings.ZawadzkieTreasureSandName + ";Photos/Scenes/Zawadzkie/Treasures/piasek-01" 
 			+ "|1;" + CommonStrings.ZawadzkieTreasureOchraName + ";Photos/Scenes/Zawadzkie/Treasures/ochra-02" 
 			+ "|0;" + CommonStrings.RzedowiceTreasureGranitName + ";Photos/Scenes/Rzedowice/Treasures/granit-01"  
-			+ "|1;" + CommonStrings.ZawadzkieTreasureRudaDarniowadName + ";Photos/Scenes/Zawadzkie/Treasures/rudadarniowa-01"; } }
+			+ "|1;" + CommonStrings.ZawadzkieTreasureRudaDarniowaName + ";Photos/Scenes/Zawadzkie/Treasures/rudadarniowa-01"; } }
 		static string Zawadzkie02 { get { return @";Czy meander " + "\n" + "to zakole rzeki?|1;Tak;NULL|0;Nie;NULL"; } }
 		
 		#endregion
@@ -277,7 +277,7 @@ i margli kredowych;NULL"; } }
 		/// members.
 		/// </summary>
 		static string Kamien01 { get { return @";" + "Co znaleźliśmy " + 
-			"\n" + "w Kamieniu Śląskim?|1;" + CommonStrings.KamienSlaskiTreasureHirsutellatHeader + ";Photos/Scenes/KamienSlaski/Treasures/hirsutella-04" 
+			"\n" + "w Kamieniu Śląskim?|1;" + CommonStrings.KamienSlaskiTreasureHirsutellaHeader + ";Photos/Scenes/KamienSlaski/Treasures/hirsutella-04" 
 			+ "|1;" + CommonStrings.KamienSlaskiTreasureLyriomyophoriaHeader + ";Photos/Scenes/KamienSlaski/Treasures/lyriomyophoria-01"  
 			+ "|0;" + CommonStrings.GogolinTreasureRhizocoralliumName + ";Photos/Scenes/Gogolin/Treasures/rhizocorallium-01"  
 			+ "|1;" + CommonStrings.KamienSlaskiTreasurePamiroserisHeader + ";Photos/Scenes/KamienSlaski/Treasures/pamiroseris-01" 
@@ -308,7 +308,7 @@ i margli kredowych;NULL"; } }
 		}
 		static string Krasiejow01 { get { return @";" + "Co znaleźliśmy " + 
 			"\n" + "w Krasiejowie?|1;" + CommonStrings.KrasiejowTreasureAetozaurName + ";Photos/Scenes/Krasiejow/Treasures/osteoderma-01" 
-			+ "|0;" + CommonStrings.DziewowiceTreasureHolocrinuName + ";Photos/Scenes/Dziewkowice/Treasures/holocrinus-01" 
+			+ "|0;" + CommonStrings.DziewkowiceTreasureHolocrinusName + ";Photos/Scenes/Dziewkowice/Treasures/holocrinus-01" 
 			+ "|1;" + CommonStrings.KrasiejowTreasureCyklotozaurName + ";Photos/Scenes/Krasiejow/Treasures/zuchwac-01" 
 			+ "|1;" + CommonStrings.KrasiejowTreasureFitozaurName + ";Photos/Scenes/Krasiejow/Treasures/czaszkaf-01" 
 			+ "|1;" + CommonStrings.KrasiejowTreasureMetopozaurName + ";Photos/Scenes/Krasiejow/Treasures/czaszkam-01"  

@@ -48,7 +48,7 @@ namespace AssemblyCSharp
 								TreasureType = TreasureType.ZawadzkieRudaDarniowa,
 								SceneName = "TreasureRudaDarniowa",
 								PhotoPath = "Photos/Scenes/Zawadzkie/Treasures/rudadarniowa-01",
-								Name = CommonStrings.ZawadzkieTreasureRudaDarniowadName,
+								Name = CommonStrings.ZawadzkieTreasureRudaDarniowaName,
 								Info = CommonStrings.ZawadzkieTreasureRudaDarniowaInfo
 						});
 				}
